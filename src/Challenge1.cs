@@ -1,7 +1,7 @@
 // Challenge1
 internal sealed class _SmallBasicProgram
 {
-    internal static void _Main()
+    internal static void Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         Microsoft.SmallBasic.Library.TextWindow.BackgroundColor = (Microsoft.SmallBasic.Library.Primitive)("Green");
